@@ -29,9 +29,9 @@ namespace XForm.Data
         public void ThumbnailKeepsEachValueAsGivenInItsOwnSet()
         {
             Xthumbnail thumb = new Xthumbnail();
-            string[] names = typeof(Xthumbnail).GetProperties().Select(p => p.Name).ToArray();
-            Assert.Equal(16, names.Length);
-            Assert.All(names, n => Assert.Null(typeof(Xthumbnail).GetProperty(n).GetValue(thumb)));
+            System.Reflection.PropertyInfo[] properties = typeof(Xthumbnail).GetProperties();
+            Assert.Equal(16, properties.Length);
+            Assert.All(properties, p => Assert.Null(p.GetValue(thumb)));
 
             thumb.ItemWidth = "100"; thumb.ItemHeight = "80"; thumb.TextureWidth = "64"; thumb.TextureHeight = "48";
             thumb.ThumbWidth = "32"; thumb.ThumbHeight = ""; thumb.ThumbPosX = "left"; thumb.ThumbPosY = "7";
