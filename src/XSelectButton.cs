@@ -1,7 +1,7 @@
 namespace XForm.Data
 {
     /// <summary>
-    /// Adds nothing beyond Shared, and the class name differs from its file name.
+    /// Adds nothing beyond Shared; the type itself identifies a select button control.
     /// </summary>
     public class XSelectButton : Shared
     {
